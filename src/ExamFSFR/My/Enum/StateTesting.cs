@@ -1,0 +1,9 @@
+namespace ExamFSFR.My.Enum
+{
+	public enum StateTesting
+	{
+		Demo,
+		Exam_or_Work,
+		Ready
+	}
+}

@@ -1,0 +1,7 @@
+namespace ExamFSFR.My.Enum
+{
+	public enum StatusTrenajer
+	{
+		Demo
+	}
+}

@@ -1,0 +1,6 @@
+namespace ExamFSFR.My
+{
+	public class TestData
+	{
+	}
+}
