@@ -68,6 +68,7 @@ namespace ExamFSFR.Tests
 			{
 				general.Show();
 				DataGridView grid = (DataGridView)general.MdiChildren.Single().Controls[0];
+				Assert.Equal(4, grid.Columns.Count);
 				Assert.Equal(4, grid.Rows.Cast<DataGridViewRow>().Count(row => row.DataBoundItem != null));
 				Assert.Equal("Налогообложение операций с ценными бумагами", grid.Rows[3].Cells[1].Value);
 			}
@@ -80,6 +81,7 @@ namespace ExamFSFR.Tests
 			DataRowCollection rows = StatMain._user_data._ds.Theme.Rows;
 			rows[0]["_stateTesting"] = StateTesting.Ready;
 			rows[1]["_stateTesting"] = StateTesting.Exam_or_Work;
+			rows[2]["_stateTesting"] = StateTesting.Demo;
 			using (Theme theme = new Theme(StatMain._user_data._ds))
 			{
 				theme.Show();
@@ -87,7 +89,8 @@ namespace ExamFSFR.Tests
 				grid.Refresh();
 				Assert.Equal(Color.LightGreen, grid.Rows[0].DefaultCellStyle.SelectionBackColor);
 				Assert.Equal(Color.NavajoWhite, grid.Rows[1].DefaultCellStyle.SelectionBackColor);
-				Assert.True(grid.Rows[2].DefaultCellStyle.SelectionBackColor.IsEmpty);
+				Assert.Equal(Color.NavajoWhite, grid.Rows[2].DefaultCellStyle.SelectionBackColor);
+				Assert.Equal(Color.SkyBlue, grid.Rows[3].Cells[0].InheritedStyle.SelectionBackColor);
 			}
 		}
 
