@@ -111,7 +111,7 @@ namespace ExamFSFR
 			dataGridViewCellStyle5.Alignment = DataGridViewContentAlignment.TopCenter;
 			this.numberColumn.DefaultCellStyle = dataGridViewCellStyle5;
 			this.numberColumn.HeaderText = "№";
-			this.numberColumn.Name = "Column1";
+			this.numberColumn.Name = "numberColumn";
 			this.numberColumn.ReadOnly = true;
 			this.numberColumn.Width = 50;
 			this.titleColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
